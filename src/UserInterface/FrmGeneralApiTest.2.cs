@@ -1,5 +1,5 @@
 using Meijay.DaliUsb;
-using Meijay.DaliUsb.DaliCommand;
+using static Meijay.DaliUsb.DaliCommand;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -12,11 +12,6 @@ namespace DaliUsbDemo.UserInterface
 {
     public partial class FrmGeneralApiTest : Form
     {
-        private TextBox tbAdditionData;
-        private TextBox tbAdditionAddress;
-
-        public Form ReturnForm { get; set; }
-
         private ToolTip toolTip = null;
 
 
@@ -148,8 +143,8 @@ namespace DaliUsbDemo.UserInterface
                 {
                     case SendDataResult.BusShortCircuit: resultStr = "总线短路"; break;
                     case SendDataResult.SendError: resultStr = "发送错误"; break;
-                    case SendDataResult.FrameError: resultStr = "数据帧错误"; break;
-                    case SendDataResult.NoResponse: resultStr = "无响应"; break;
+                    case SendDataResult.Collision: resultStr = "数据帧错误"; break;
+                    case SendDataResult.Timeout: resultStr = "无响应"; break;
                     default: resultStr = result.ToString(); break;
                 }
                 lblResultData.Text = resultStr;
@@ -466,7 +461,7 @@ namespace DaliUsbDemo.UserInterface
             ControlGearCommand.QuerySceneFourteen,
             ControlGearCommand.QuerySceneFifteen,
             ControlGearCommand.QueryControlGearPresent,
-            ControlGearCommand.QueryControlGearStatus,
+            ControlGearCommand.QueryStatus,
             ControlGearCommand.QueryControlGearFailure,
             ControlGearCommand.QueryLampFailure,
             ControlGearCommand.QueryLampPowerOn,
@@ -516,13 +511,13 @@ namespace DaliUsbDemo.UserInterface
             ControlGearDT6Command.QueryMinFastFadeTime,
             ControlGearDT6Command.QueryDimmingCurve,
 
-            ControlGearDT6Command.QueryFailureStatuses,
+            ControlGearDT6Command.QueryFailureStatus,
             ControlGearDT6Command.QueryShortCircuit,
             ControlGearDT6Command.QueryOpenCircuit,
             ControlGearDT6Command.QueryLoadDecrease,
             ControlGearDT6Command.QueryLoadIncrease,
-            ControlGearDT6Command.QueryThermalShutDownStatus,
-            ControlGearDT6Command.QueryThermalOverloadStatus,
+            ControlGearDT6Command.QueryThermalShutdown,
+            ControlGearDT6Command.QueryThermalOverload,
             ControlGearDT6Command.QueryReferenceRunning,
             ControlGearDT6Command.QueryReferenceMeasurementFailed,
             ControlGearDT6Command.QueryCurrentProtectorEnabled,
@@ -537,7 +532,7 @@ namespace DaliUsbDemo.UserInterface
             ControlGearDT8Command.QueryGearFeaturesStatus,
             ControlGearDT8Command.QueryColourStatus,
             ControlGearDT8Command.QueryColourTypeFeatures,
-            ControlGearDT8Command.QueryRgbwafControl,
+            ControlGearDT8Command.QueryRGBWAFControl,
             ControlGearDT8Command.QueryColourValue,
             ControlGearDT8Command.QueryColourValue
         };

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Timers;
 using System.Windows.Forms;
-using static DaliUsbDemo.DaliHelper;
+using Dt8Colour = DaliUsbDemo.DaliHelper.Dt8Colour;
 
 namespace DaliUsbDemo.UserInterface
 {
@@ -28,7 +28,7 @@ namespace DaliUsbDemo.UserInterface
                 tBarDapcLevel.Value = 254;
                 tBoxDapcLevel.Text = tBarDapcLevel.Value.ToString();
 
-                btn102Off.Tag = DaliCommand.ControlGearCommand.DapcOff;
+                btn102Off.Tag = DaliCommand.ControlGearCommand.Off;
                 btn102Up.Tag = DaliCommand.ControlGearCommand.RecallActualLevelUp;
                 btn102Down.Tag = DaliCommand.ControlGearCommand.RecallActualLevelDown;
                 btn102StepUp.Tag = DaliCommand.ControlGearCommand.StepUpAndRecallActualLevel;
@@ -74,8 +74,8 @@ namespace DaliUsbDemo.UserInterface
                 btn102SetPowerOnLevel.Tag = DaliCommand.ControlGearCommand.StoreDtr0AsPowerOnLevel;
                 btn102SetSystemFailureLevel.Tag = DaliCommand.ControlGearCommand.StoreDtr0AsSystemFailureLevel;
                 btn102SetFadeRate.Tag = DaliCommand.ControlGearCommand.StoreDtr0AsFadeRate;
-                // The fade rate and fade time combos send their SelectedIndex directly as DTR0.
-                // Item order must therefore match the DTR0 code order.
+                // The fade time combo sends its SelectedIndex as DTR0; the fade rate combo lists
+                // the rates 1-15, so it sends SelectedIndex + 1.
                 cmb102SetFadeRate.SelectedIndex = 6;
                 btn102SetFadeTime.Tag = DaliCommand.ControlGearCommand.StoreDtr0AsFadeTime;
                 cmb102SetFadeTime.SelectedIndex = 0;
@@ -89,9 +89,9 @@ namespace DaliUsbDemo.UserInterface
                 tb102SetSceneLevel.Text = 255.ToString(); //设置场景级别为Mask
 
                 btn102QueryOperatingMode.Tag = DaliCommand.ControlGearCommand.QueryOperatingMode;
-                btn102QueryManufactureSpecificMode.Tag = DaliCommand.ControlGearCommand.QueryManufactureSpecificMode;
+                btn102QueryManufactureSpecificMode.Tag = DaliCommand.ControlGearCommand.QueryManufacturerSpecificMode;
                 btn102QueryActualLevel.Tag = DaliCommand.ControlGearCommand.QueryActualLevel;
-                btn102QueryPhysicalMinimumLevel.Tag = DaliCommand.ControlGearCommand.QueryPhysicalMinimumLevel;
+                btn102QueryPhysicalMinimumLevel.Tag = DaliCommand.ControlGearCommand.QueryPhysicalMinimum;
                 btn102QueryMaxLevel.Tag = DaliCommand.ControlGearCommand.QueryMaxLevel;
                 btn102QueryMinLevel.Tag = DaliCommand.ControlGearCommand.QueryMinLevel;
                 btn102QueryPowerOnLevel.Tag = DaliCommand.ControlGearCommand.QueryPowerOnLevel;
@@ -118,7 +118,7 @@ namespace DaliUsbDemo.UserInterface
                 btn207QueryGearType.Tag = DaliCommand.ControlGearDT6Command.QueryGearType;
                 btn207QueryFeatures.Tag = DaliCommand.ControlGearDT6Command.QueryFeatures;
                 btn207QueryOperatingMode.Tag = DaliCommand.ControlGearDT6Command.QueryOperatingMode;
-                btn207QueryPossibleOperatingMode.Tag = DaliCommand.ControlGearDT6Command.QueryPossibleOperatingMode;
+                btn207QueryPossibleOperatingMode.Tag = DaliCommand.ControlGearDT6Command.QueryPossibleOperatingModes;
                 btn207QueryFastFadeTime.Tag = DaliCommand.ControlGearDT6Command.QueryFastFadeTime;
                 btn207QueryMinFastFadeTime.Tag = DaliCommand.ControlGearDT6Command.QueryMinFastFadeTime;
                 btn207QueryDimmingCurve.Tag = DaliCommand.ControlGearDT6Command.QueryDimmingCurve;
@@ -150,7 +150,7 @@ namespace DaliUsbDemo.UserInterface
                 btn209QueryGearFeaturesStatus.Tag = DaliCommand.ControlGearDT8Command.QueryGearFeaturesStatus;
                 btn209QueryColourStatus.Tag = DaliCommand.ControlGearDT8Command.QueryColourStatus;
                 btn209QueryColourTypeFeatures.Tag = DaliCommand.ControlGearDT8Command.QueryColourTypeFeatures;
-                btn209QueryRGBWAFControl.Tag = DaliCommand.ControlGearDT8Command.QueryRgbWafControl;
+                btn209QueryRGBWAFControl.Tag = DaliCommand.ControlGearDT8Command.QueryRGBWAFControl;
                 // Both colour value buttons share the QueryColourValue command. They differ only
                 // in which combo supplies the selector.
                 btn209QueryColourValue.Tag = DaliCommand.ControlGearDT8Command.QueryColourValue;
@@ -324,7 +324,7 @@ namespace DaliUsbDemo.UserInterface
                         dtr0 = cmb102SetFadeTime.SelectedIndex;
                         break;
                     case DaliCommand.ControlGearCommand.StoreDtr0AsFadeRate:
-                        dtr0 = cmb102SetFadeRate.SelectedIndex;
+                        dtr0 = cmb102SetFadeRate.SelectedIndex + 1;
                         break;
                     case DaliCommand.ControlGearCommand.StoreDtr0AsExtendedFadeTime:
                         // DTR0 packs the base index into the low four bits and the multiplier

@@ -1,5 +1,5 @@
-using Zalrovio.DaliUsb;
-using Zalrovio.DaliUsb.DaliCommand;
+using Meijay.DaliUsb;
+using static Meijay.DaliUsb.DaliCommand;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,10 +19,10 @@ namespace DaliUsbDemo.UserInterface
                 // failed exchange appears in the log.
                 sendResult = SelectedIf.Send102ApplicationExtendedQueryCommand(ControlGearDeviceType.LED, cmd, selected102TargetAddressMode, out result, selected102TargetAddressValue, 1);
                 AppendOperationLog(string.Format("Send 207 Query command ({0}) {1} <-- result={2}, data={3}", (int)cmd, cmd, sendResult, result));
-                // Only a read timeout and a frame error or missing answer count as a lost adapter
+                // Only a disconnected USB link and an interface failure count as a lost adapter
                 // or unpowered bus. Any other send result still reaches the display, which
                 // receives it as a SendDataResult.
-                if (sendResult == (int)ErrorCode.ReadTimeout || sendResult == (int)ErrorCode.DaliFrameErrorOrNoResponse)
+                if (sendResult == (int)SendDataResult.DaliUsbNotConnected || sendResult == (int)SendDataResult.DaliInterfaceFailure)
                 {
                     AppendOperationLog("DALI USB已断开或者DALI总线供电异常！");
                     return false;
@@ -52,7 +52,7 @@ namespace DaliUsbDemo.UserInterface
                     this.tb207QueryGearType.Focus();
                     this.tb207QueryGearType.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearDT6Command.QueryGearFeaturesStatus:     //0xF0 240 DT6 Query gear features/status
+                case ControlGearDT6Command.QueryFeatures:     //0xF0 240 DT6 Query gear features/status
                     this.tb207QueryFeatures.Focus();
                     this.tb207QueryFeatures.Text = Convert102QueryResultToString(result, data);
                     break;
@@ -163,7 +163,7 @@ namespace DaliUsbDemo.UserInterface
             thisBtn.Enabled = false;
             try
             {
-                // Configuration commands are not checked against ReadTimeout or frame errors the
+                // Configuration commands are not checked for a lost link or interface failure the
                 // way queries are, and the log line is written only when the send returns without
                 // throwing.
                 int sendResult = SelectedIf.Send102ApplicationExtendedConfigurationCommand(ControlGearDeviceType.LED, cmd, selected102TargetAddressMode, selected102TargetAddressValue);
@@ -187,12 +187,12 @@ namespace DaliUsbDemo.UserInterface
             {
                 switch (cmd)
                 {
-                    case ControlGearDT6Command.SetDimmingCurve:     // 0xE3 + DTR0 0:Logarithmic 1:Linear
+                    case ControlGearDT6Command.SelectDimmingCurve:     // 0xE3 + DTR0 0:Logarithmic 1:Linear
                         // A single DTR0 handler serves both dimming-curve buttons. The logarithmic
                         // button sends 0 and any other sender sends 1.
                         dtr0 = sender == btn207SelectLogarithmicDimmingCurve ? 0 : 1;   // Ternary Operator
                         break;
-                    case ControlGearDT6Command.SetFastFadeTime:     // 0xE4 + DTR0  0x00-0x0F
+                    case ControlGearDT6Command.StoreDtr0AsFastFadeTime:     // 0xE4 + DTR0  0x00-0x0F
                         // The combo index is sent directly as DTR0, so the list order must match
                         // the fast fade codes from 0x00 to 0x0F. With nothing selected the index
                         // is -1, and that value is sent unchanged.
@@ -243,7 +243,7 @@ namespace DaliUsbDemo.UserInterface
         {
             switch (cmd)
             {
-                case ControlGearDT8Command.QueryGearFeaturesAndStatus:  // 0xF7 DT8 Query gear features/status
+                case ControlGearDT8Command.QueryGearFeaturesStatus:  // 0xF7 DT8 Query gear features/status
                     this.tb209QueryGearFeaturesStatus.Focus();
                     this.tb209QueryGearFeaturesStatus.Text = Convert102QueryResultToString(result, data);
                     break;
@@ -287,9 +287,9 @@ namespace DaliUsbDemo.UserInterface
             {
                 sendResult = SelectedIf.Send102ApplicationExtendedQueryCommand(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, out result, selected102TargetAddressValue, 1);
                 AppendOperationLog(string.Format("Send 209 Query command ({0}) {1} <-- result={2}, data={3}", (int)cmd, cmd, sendResult, result));
-                // This uses the same failure rule as the DT6 query: a timeout or a frame error or
-                // missing answer ends the run and is treated as a lost adapter or unpowered bus.
-                if (sendResult == (int)ErrorCode.ReadTimeout || sendResult == (int)ErrorCode.DaliFrameErrorOrNoResponse)
+                // This uses the same failure rule as the DT6 query: a disconnected link or an
+                // interface failure ends the run and is treated as a lost adapter or unpowered bus.
+                if (sendResult == (int)SendDataResult.DaliUsbNotConnected || sendResult == (int)SendDataResult.DaliInterfaceFailure)
                 {
                     AppendOperationLog("DALI USB已断开或者DALI总线供电异常！");
                     return false;
@@ -310,7 +310,7 @@ namespace DaliUsbDemo.UserInterface
             {
                 sendResult = SelectedIf.Send102ApplicationExtendedQueryCommand(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, out result, selected102TargetAddressValue, 1);
                 AppendOperationLog(string.Format("Send 209 Query command ({0}) {1} <-- result={2}, data={3}", (int)cmd, cmd, sendResult, result));
-                if (sendResult == (int)ErrorCode.ReadTimeout || sendResult == (int)ErrorCode.DaliFrameErrorOrNoResponse)
+                if (sendResult == (int)SendDataResult.DaliUsbNotConnected || sendResult == (int)SendDataResult.DaliInterfaceFailure)
                 {
                     AppendOperationLog("DALI USB已断开或者DALI总线供电异常！");
                     return "Error";
@@ -370,7 +370,7 @@ namespace DaliUsbDemo.UserInterface
                 else
                     sendResult = SelectedIf.Send102ApplicationExtendedQueryCommandDtr0(ControlGearDeviceType.ColourControl, ControlGearDT8Command.QueryColourValue, selected102TargetAddressMode, ref result, selected102TargetAddressValue);
                 AppendOperationLog(string.Format("Send 209 Query command ({0}) {1} <-- result={2}, data={3}", (int)cmd, cmd, sendResult, result));
-                if (sendResult == (int)ErrorCode.ReadTimeout || sendResult == (int)ErrorCode.DaliFrameErrorOrNoResponse)
+                if (sendResult == (int)SendDataResult.DaliUsbNotConnected || sendResult == (int)SendDataResult.DaliInterfaceFailure)
                 {
                     AppendOperationLog("DALI USB已断开或者DALI总线供电异常！");
                     return;
@@ -400,7 +400,7 @@ namespace DaliUsbDemo.UserInterface
                 else
                     sendResult = SelectedIf.Send102ApplicationExtendedQueryCommandDtr0(ControlGearDeviceType.ColourControl, ControlGearDT8Command.QueryColourValue, selected102TargetAddressMode, ref result, selected102TargetAddressValue);
                 AppendOperationLog(string.Format("Send 209 Query command ({0}) {1} <-- result={2}, data={3}", (int)cmd, cmd, sendResult, result));
-                if (sendResult == (int)ErrorCode.ReadTimeout || sendResult == (int)ErrorCode.DaliFrameErrorOrNoResponse)
+                if (sendResult == (int)SendDataResult.DaliUsbNotConnected || sendResult == (int)SendDataResult.DaliInterfaceFailure)
                 {
                     AppendOperationLog("DALI USB已断开或者DALI总线供电异常！");
                     return "Error";

@@ -95,7 +95,7 @@ namespace DaliUsbDemo.UserInterface
                     while (++j < 6);
                     if (GTIN.SequenceEqual(Mda90.GtinExpected))
                     {
-                        SelectedIf.Send102Dtr0(8);
+                        SelectedIf.Send102Dtr0(0x0B);
                         j = 0;
                         do
                         {
@@ -103,7 +103,7 @@ namespace DaliUsbDemo.UserInterface
                             if (a >= 0)
                             {
                                 // Each memory read here returns the byte at the location held in
-                                // DTR0, so consecutive reads fill IDN[0..7] from location 8 onward
+                                // DTR0, so consecutive reads fill IDN[0..7] from location 0x0B onward
                                 // without DTR0 being set again between them.
                                 IDN[j] = (byte)a;
                             }
@@ -269,19 +269,19 @@ namespace DaliUsbDemo.UserInterface
                     // 255 as the new short address leaves that lamp without an address. That is
                     // why the swap back below is sent with the Unaddressed option instead of
                     // addressing it by 255.
-                    SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.WriteShortAddress, DaliAddressOption.Ballast, 255, targetAddr);
+                    SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.StoreDtr0AsShortAddress, DaliAddressOption.Ballast, 255, targetAddr);
                     cgi.ShortAddress = 255;
                 }
                 // This goes out after the park and before the swap back. The order matters because
                 // at no point may two lamps answer the same short address.
-                SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.WriteShortAddress, DaliAddressOption.Ballast, targetAddr, curAddr);
+                SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.StoreDtr0AsShortAddress, DaliAddressOption.Ballast, targetAddr, curAddr);
                 mda90cg.ShortAddress = targetAddr;
                 updateMda90PixelDisplayAddress(mda90cg.Index, mda90cg.ShortAddress);
                 if (cgi != null)
                 {
                     // This sends to every unaddressed lamp on the bus. The swap is correct only if
                     // the parked lamp is the only one without an address.
-                    SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.WriteShortAddress, DaliAddressOption.Unaddressed, curAddr, 255);
+                    SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.StoreDtr0AsShortAddress, DaliAddressOption.Unaddressed, curAddr, 255);
                     cgi.ShortAddress = curAddr;
                     updateMda90PixelDisplayAddress(cgi.Index, cgi.ShortAddress);
                     AppendOperationLog($"交换(序号{mda90cg.Index}：地址 {curAddr})和(序号{cgi.Index}：地址{targetAddr})的灯珠。");

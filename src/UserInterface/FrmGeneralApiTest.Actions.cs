@@ -1,5 +1,5 @@
 using Meijay.DaliUsb;
-using Meijay.DaliUsb.DaliCommand;
+using static Meijay.DaliUsb.DaliCommand;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -18,31 +18,31 @@ namespace DaliUsbDemo.UserInterface
         {
             switch (cmd)
             {
-                case ControlGearCommand.QueryContent_DTR0:
+                case ControlGearCommand.QueryContentDtr0:
                     this.tb102QueryDtr0.Focus();
                     this.tb102QueryDtr0.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryContent_DTR1:
+                case ControlGearCommand.QueryContentDtr1:
                     this.tb102QueryDtr1.Focus();
                     this.tb102QueryDtr1.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryContent_DTR2:
+                case ControlGearCommand.QueryContentDtr2:
                     this.tb102QueryDtr2.Focus();
                     this.tb102QueryDtr2.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryRandomAddress_H:
+                case ControlGearCommand.QueryRandomAddressH:
                     this.tb102QueryRandomAddressH.Focus();
                     this.tb102QueryRandomAddressH.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryRandomAddress_M:
+                case ControlGearCommand.QueryRandomAddressM:
                     this.tb102QueryRandomAddressM.Focus();
                     this.tb102QueryRandomAddressM.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryRandomAddress_L:
+                case ControlGearCommand.QueryRandomAddressL:
                     this.tb102QueryRandomAddressL.Focus();
                     this.tb102QueryRandomAddressL.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryGroups_0_7:
+                case ControlGearCommand.QueryGroupsZeroToSeven:
                     this.tb102QueryGroup0.Focus();
                     // Each bit of the reply is one group. Bit 0 is group 0 here, and group 8 in
                     // the 8 to 15 case.
@@ -62,7 +62,7 @@ namespace DaliUsbDemo.UserInterface
                     this.tb102QueryGroup7.Focus();
                     this.tb102QueryGroup7.BackColor = (data & 0x80) != 0 ? Color.LightGreen : SystemColors.ControlLight;
                     break;
-                case ControlGearCommand.QueryGroups_8_15:
+                case ControlGearCommand.QueryGroupsEightToFifteen:
                     this.tb102QueryGroup8.Focus();
                     this.tb102QueryGroup8.BackColor = (data & 0x01) != 0 ? Color.LightGreen : SystemColors.ControlLight;
                     this.tb102QueryGroup9.Focus();
@@ -108,11 +108,11 @@ namespace DaliUsbDemo.UserInterface
                     this.tb102QueryPowerOnLevel.Focus();
                     this.tb102QueryPowerOnLevel.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QuerySystemFailLevel:
+                case ControlGearCommand.QuerySystemFailureLevel:
                     this.tb102QuerySystemFailureLevel.Focus();
                     this.tb102QuerySystemFailureLevel.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryFadeTimeRate:
+                case ControlGearCommand.QueryFadeTimeFadeRate:
                     // The upper nibble holds fade time and the lower nibble fade rate. Example:
                     // 0x27 gives time 2 and rate 7.
                     int fadeTime = data >> 4;
@@ -126,7 +126,7 @@ namespace DaliUsbDemo.UserInterface
                         ? "Error"
                         : this.cmb102SetFadeRate.Items[fadeRate - 1].ToString();
                     break;
-                case ControlGearCommand.QueryExtendedFadeTimeBaseMultiplier:
+                case ControlGearCommand.QueryExtendedFadeTime:
                     // Low nibble is the base (0 to 15) and high nibble the multiplier. Only
                     // multipliers 0 to 4 have a list entry, so higher ones show "Invalid".
                     var extFadeTimeBase = data & 0x0F;
@@ -142,67 +142,67 @@ namespace DaliUsbDemo.UserInterface
                     this.tb102QueryExtendedFadeTime.Focus();
                     this.tb102QueryExtendedFadeTime.Text = Convert102ExtendedFadeTimeToString(extFadeTimeBase, extFadeTimeMultiplier);
                     break;
-                case ControlGearCommand.QuerySceneLevel_0:
+                case ControlGearCommand.QuerySceneZero:
                     this.tb102QueryScene0Level.Focus();
                     this.tb102QueryScene0Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_1:
+                case ControlGearCommand.QuerySceneOne:
                     this.tb102QueryScene1Level.Focus();
                     this.tb102QueryScene1Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_2:
+                case ControlGearCommand.QuerySceneTwo:
                     this.tb102QueryScene2Level.Focus();
                     this.tb102QueryScene2Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_3:
+                case ControlGearCommand.QuerySceneThree:
                     this.tb102QueryScene3Level.Focus();
                     this.tb102QueryScene3Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_4:
+                case ControlGearCommand.QuerySceneFour:
                     this.tb102QueryScene4Level.Focus();
                     this.tb102QueryScene4Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_5:
+                case ControlGearCommand.QuerySceneFive:
                     this.tb102QueryScene5Level.Focus();
                     this.tb102QueryScene5Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_6:
+                case ControlGearCommand.QuerySceneSix:
                     this.tb102QueryScene6Level.Focus();
                     this.tb102QueryScene6Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_7:
+                case ControlGearCommand.QuerySceneSeven:
                     this.tb102QueryScene7Level.Focus();
                     this.tb102QueryScene7Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_8:
+                case ControlGearCommand.QuerySceneEight:
                     this.tb102QueryScene8Level.Focus();
                     this.tb102QueryScene8Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_9:
+                case ControlGearCommand.QuerySceneNine:
                     this.tb102QueryScene9Level.Focus();
                     this.tb102QueryScene9Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_10:
+                case ControlGearCommand.QuerySceneTen:
                     this.tb102QueryScene10Level.Focus();
                     this.tb102QueryScene10Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_11:
+                case ControlGearCommand.QuerySceneEleven:
                     this.tb102QueryScene11Level.Focus();
                     this.tb102QueryScene11Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_12:
+                case ControlGearCommand.QuerySceneTwelve:
                     this.tb102QueryScene12Level.Focus();
                     this.tb102QueryScene12Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_13:
+                case ControlGearCommand.QuerySceneThirteen:
                     this.tb102QueryScene13Level.Focus();
                     this.tb102QueryScene13Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_14:
+                case ControlGearCommand.QuerySceneFourteen:
                     this.tb102QueryScene14Level.Focus();
                     this.tb102QueryScene14Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
-                case ControlGearCommand.QuerySceneLevel_15:
+                case ControlGearCommand.QuerySceneFifteen:
                     this.tb102QueryScene15Level.Focus();
                     this.tb102QueryScene15Level.Text = Convert102QueryResultToDecValueString(result, data);
                     break;
@@ -246,7 +246,7 @@ namespace DaliUsbDemo.UserInterface
                     this.tb102QueryDeviceType.Focus();
                     this.tb102QueryDeviceType.Text = Convert102QueryResultToString(result, data);
                     break;
-                case ControlGearCommand.QueryNextDeviceTypeSetting:
+                case ControlGearCommand.QueryNextDeviceType:
                     this.tb102QueryNextDeviceType.Focus();
                     this.tb102QueryNextDeviceType.Text = Convert102QueryResultToValueNoString(result, data);
                     break;
@@ -583,7 +583,7 @@ namespace DaliUsbDemo.UserInterface
                 do
                 {
                     resCompare = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent,
-                        DaliAddressOption.Address_ShortAddress, out nDataHByte, i);
+                        DaliAddressOption.Ballast, out nDataHByte, i);
                     // A collision on one short address still means gear are present there, so it
                     // counts as found.
                     if ((resCompare >= 0) || (resCompare == (int)SendDataResult.Collision))
@@ -609,7 +609,7 @@ namespace DaliUsbDemo.UserInterface
         {
             // Writes 0xFF as the short address to all gear, which leaves them without a short
             // address.
-            SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.SetShortAddress, DaliAddressOption.Address_Device, 0xFF, 0xFF);
+            SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.StoreDtr0AsShortAddress, DaliAddressOption.Broadcast, 0xFF, 0xFF);
             AppendOperationLog($"Send 102 Configuration command SetShortAddress(0xFF) to all devices.");
         }
 
@@ -632,11 +632,11 @@ namespace DaliUsbDemo.UserInterface
             if (!unaddressedOnly)
             {
                 //全部设备地址重设
-                SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.SetShortAddress, DaliAddressOption.Address_Device, 0xFF, 0xFF);
+                SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.StoreDtr0AsShortAddress, DaliAddressOption.Broadcast, 0xFF, 0xFF);
             }
             // INITIALISE and RANDOMISE must come before any search, so each gear holds a random
             // address to compare against.
-            SelectedIf.Send102Initialise(DaliAddressOption.Address_Special, 0);
+            SelectedIf.Send102Initialise(DaliAddressOption.Unaddressed, 0);
             SelectedIf.Send102Randomise();
 
 

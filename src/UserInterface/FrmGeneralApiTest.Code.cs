@@ -1,6 +1,6 @@
 using DaliUsbDemo.DaliHelper.Dt8Colour;
-using Zalrovio.DaliUsb;
-using Zalrovio.DaliUsb.DaliCommand;
+using Meijay.DaliUsb;
+using static Meijay.DaliUsb.DaliCommand;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -24,7 +24,7 @@ namespace DaliUsbDemo.UserInterface
                 // Colour status comes from a plain DT8 query command, while every other value on
                 // this screen goes through the colour-value helper.
                 case QueryColourValueMultiple.ActualColour: {
-                        this.tb209QueryColourValue.AppendText($"Color Status = [{Execute209QueryCommandWithResult(ControlGearDT8Command.QUERY_COLOR_STATUS)}]");
+                        this.tb209QueryColourValue.AppendText($"Color Status = [{Execute209QueryCommandWithResult(ControlGearDT8Command.QueryColourStatus)}]");
                         this.tb209QueryColourValue.AppendText(Environment.NewLine + $"XY = [{Execute209QueryColourValue(QueryColourValue.xCoordinate)}] [{Execute209QueryColourValue(QueryColourValue.yCoordinate)}]");
                         this.tb209QueryColourValue.AppendText(Environment.NewLine + $"Tc = [{Execute209QueryColourValue(QueryColourValue.ColourTemperatureTc)}]");
                         this.tb209QueryColourValue.AppendText(Environment.NewLine + $"RGBWAF = [{Execute209QueryColourValue(QueryColourValue.RedDimlevel)}] [{Execute209QueryColourValue(QueryColourValue.GreenDimlevel)}] [{Execute209QueryColourValue(QueryColourValue.BlueDimlevel)}] [{Execute209QueryColourValue(QueryColourValue.WhiteDimlevel)}] [{Execute209QueryColourValue(QueryColourValue.AmberDimlevel)}] [{Execute209QueryColourValue(QueryColourValue.FreecolourDimlevel)}]");
@@ -92,7 +92,7 @@ namespace DaliUsbDemo.UserInterface
 
             if(result < SendDataResult.SUCCESSFUL)
             {
-                resultString = result==SendDataResult.ERROR_TIMEOUT ?"timeout":"Error";
+                resultString = result==SendDataResult.Timeout ?"timeout":"Error";
             }
             else
             {
@@ -123,7 +123,7 @@ namespace DaliUsbDemo.UserInterface
 
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlCommand(ControlGearDeviceType.COLOUR_CONTROL, command209, selected102TargetAddressMode, selected102TargetAddressValue);
+                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlCommand(ControlGearDeviceType.ColourControl, command209, selected102TargetAddressMode, selected102TargetAddressValue);
 
                 AppendOperationLog($"Send 209 Control command ({(int)command209}) {(command209)}");
             }
@@ -250,7 +250,7 @@ namespace DaliUsbDemo.UserInterface
         {
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Command(ControlGearDeviceType.COLOUR_CONTROL, cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
+                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
                 AppendOperationLog($"Send 209 Control command ({(int)cmd}) {cmd} with DTR0 = {dtr0}");
             }
             catch (Exception)
@@ -262,7 +262,7 @@ namespace DaliUsbDemo.UserInterface
         {
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Command(ControlGearDeviceType.COLOUR_CONTROL, cmd, selected102TargetAddressMode, dtr0, dtr1, selected102TargetAddressValue);
+                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, dtr1, selected102TargetAddressValue);
                 AppendOperationLog($"Send 209 Control command ({(int)cmd}) {cmd} with DTR0 = {dtr0}, DTR1 = {dtr1}");
             }
             catch (Exception)
@@ -275,7 +275,7 @@ namespace DaliUsbDemo.UserInterface
         {
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Dtr2Command(ControlGearDeviceType.COLOUR_CONTROL, cmd, selected102TargetAddressMode, dtr0, dtr1, dtr2, selected102TargetAddressValue);
+                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Dtr2Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, dtr1, dtr2, selected102TargetAddressValue);
                 AppendOperationLog($"Send 209 Control command ({(int)cmd}) {cmd} with DTR0 = {dtr0}, DTR1 = {dtr1}, DTR2 = {dtr2}");
             }
             catch (Exception)
@@ -300,7 +300,7 @@ namespace DaliUsbDemo.UserInterface
                         // Broadcast and special take no address value, so the value list is
                         // emptied and locked. DataSource must be set to null before Items.Clear(),
                         // because a bound list cannot be cleared directly.
-                        this.selected102TargetAddressMode = this.cmb102TargetAddressMode.SelectedIndex == 0 ? DaliAddressOption.BROADCAST : DaliAddressOption.SPECIAL;
+                        this.selected102TargetAddressMode = this.cmb102TargetAddressMode.SelectedIndex == 0 ? DaliAddressOption.Broadcast : DaliAddressOption.Unaddressed;
 
                         this.cmb102TargetAddressValue.DataSource = null;
                         this.cmb102TargetAddressValue.Items.Clear();
@@ -312,11 +312,11 @@ namespace DaliUsbDemo.UserInterface
                     }
                 case 2:
                     {
-                        this.selected102TargetAddressMode = DaliAddressOption.SHORT;
+                        this.selected102TargetAddressMode = DaliAddressOption.Ballast;
 
-                        // This offers addresses 0 to 15. Setting SelectedIndex raises the
+                        // This offers addresses 0 to 63. Setting SelectedIndex raises the
                         // value-changed handler, which stores address 0 for the new mode.
-                        this.cmb102TargetAddressValue.DataSource = Enumerable.Range(0, 16).ToArray();
+                        this.cmb102TargetAddressValue.DataSource = Enumerable.Range(0, 64).ToArray();
                         this.cmb102TargetAddressValue.Enabled = true;
                         this.cmb102TargetAddressValue.SelectedIndex = 0;
 
@@ -325,8 +325,8 @@ namespace DaliUsbDemo.UserInterface
                 case 3:
                     {
                         this.selected102TargetAddressMode = DaliAddressOption.GROUP;
-                        // This offers values 0 to 63.
-                        this.cmb102TargetAddressValue.DataSource = Enumerable.Range(0, 64).ToArray();
+                        // This offers groups 0 to 15.
+                        this.cmb102TargetAddressValue.DataSource = Enumerable.Range(0, 16).ToArray();
                         this.cmb102TargetAddressValue.Enabled = true;
                         this.cmb102TargetAddressValue.SelectedIndex = 0;
 
@@ -341,7 +341,7 @@ namespace DaliUsbDemo.UserInterface
 
             // In broadcast and special modes the stored address value is fixed at 255, and nothing
             // is logged.
-            if (this.selected102TargetAddressMode == DaliAddressOption.BROADCAST || this.selected102TargetAddressMode == DaliAddressOption.SPECIAL)
+            if (this.selected102TargetAddressMode == DaliAddressOption.Broadcast || this.selected102TargetAddressMode == DaliAddressOption.Unaddressed)
             {
                 selected102TargetAddressValue = 255;
                 return;

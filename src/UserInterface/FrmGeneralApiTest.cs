@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Meijay.DaliUsb.UserInterface;
 using Meijay.DaliUsb;
 
 namespace DaliUsbDemo.UserInterface
