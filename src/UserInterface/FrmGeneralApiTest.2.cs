@@ -185,6 +185,7 @@ namespace DaliUsbDemo.UserInterface
         private void AppendOperationLog(string logStr)
         {
             string str = DateTime.Now.ToString("MM/dd HH:mm:ss.fff") + " - " + logStr;
+            int selectionStart = tbOperationLog.SelectionStart, selectionLength = tbOperationLog.SelectionLength;
             // The newline goes before each entry except the first, so the log never starts or ends
             // with an empty line.
             if (tbOperationLog.TextLength == 0)
@@ -201,6 +202,11 @@ namespace DaliUsbDemo.UserInterface
             {
                 tbOperationLog.SelectionStart = tbOperationLog.TextLength;
                 tbOperationLog.ScrollToCaret();
+            }
+            else
+            {
+                // AppendText moves the caret to the end: put it back.
+                tbOperationLog.Select(selectionStart, selectionLength);
             }
         }
         #endregion Private Methods

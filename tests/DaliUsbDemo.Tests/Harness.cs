@@ -63,6 +63,17 @@ namespace DaliUsbDemo.Tests
             }
         }
 
+        /// <summary>The main window shown again, as closing the API test window shows it.</summary>
+        public static FrmMain ShownMain
+        {
+            get
+            {
+                Main.frmGeneralApiTest?.Close();
+                Pump();
+                return Main;
+            }
+        }
+
         /// <summary>The API test window, opened from the main window when none is open.</summary>
         public static FrmGeneralApiTest Test
         {

@@ -9,7 +9,7 @@ namespace DaliUsbDemo.Tests
         [Fact]
         public void LibraryCheckShowsTheVersion() => Run(() =>
         {
-            var label = Find<Label>(Main, "lblLoadDaliBusAccessDLL");
+            var label = Find<Label>(ShownMain, "lblLoadDaliBusAccessDLL");
             label.Text = "";
             Click(Main, "btnLoadDaliBusAccessDll");
             Assert.Matches(@"版本: V\d+\.\d+\.\d+。$", label.Text);
@@ -18,8 +18,9 @@ namespace DaliUsbDemo.Tests
         [Fact]
         public void SearchListsTheInterfaceAndCount() => Run(() =>
         {
+            var combo = Find<ComboBox>(ShownMain, "comboIfDali");
+            combo.Items.Clear();
             Click(Main, "btnSearchDaliUsbInterface");
-            var combo = Find<ComboBox>(Main, "comboIfDali");
             Assert.Single(combo.Items);
             Assert.Equal(0, combo.SelectedIndex);
             Assert.Equal("发现 1 个 DALI USB 接口设备。", Find<Label>(Main, "lblSearchDaliUsbInterfaces").Text);
