@@ -308,10 +308,14 @@ namespace DaliUsbDemo.UserInterface
             }
             int gridDim = 8;
             // Cells are square and use the smaller side, so a click in the leftover margin gives
-            // row or col 8, which the conversion below must handle.
+            // row or col 8: that click is outside the grid and is ignored.
             int cellDim = Math.Min(pictureBoxPixels.Width / gridDim, pictureBoxPixels.Height / gridDim);
             int row = e.Y / cellDim;
             int col = e.X / cellDim;
+            if (row >= gridDim || col >= gridDim)
+            {
+                return;
+            }
             var internalIndex = convertMda90RowColToControlGearIndex(row, col);
             Mda90ControlGear mda90cg = mda90.ControlGears[internalIndex];
             if (mda90cg == null)
