@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Meijay.DaliUsb;
 using Xunit;
 using static DaliUsbDemo.Tests.App;
 
@@ -35,12 +36,14 @@ namespace DaliUsbDemo.Tests
             Assert.False(Main.Visible);
             Assert.True(test.SelectedHandle > 0);
             Assert.Equal(Find<ComboBox>(Main, "comboIfDali").Text + " - API 测试", test.Text);
+            int handle = test.SelectedHandle;
 
             test.Close();
             Pump();
             Assert.True(Main.Visible);
             Assert.Equal(-1, test.SelectedHandle);
             Assert.Null(test.SelectedIf);
+            Assert.Equal((int)SendDataResult.DaliUsbNotConnected, DaliUsbInterface.SendBusData(handle, 152, 0, 1, 0));
         });
     }
 }
