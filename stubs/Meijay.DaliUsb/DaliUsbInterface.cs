@@ -137,8 +137,8 @@ namespace Meijay.DaliUsb
                     case SendDataFlag.AddressDefault: frame = Frame(CheckByte(address), command); break;
                     case SendDataFlag.AddressShort: frame = Frame(AddressByte(DaliAddressOption.Ballast, address, 1), command); break;
                     case SendDataFlag.AddressGroup: frame = Frame(AddressByte(DaliAddressOption.GROUP, address, 1), command); break;
-                    case SendDataFlag.AddressBroadcast: frame = Frame(0xFF, command); break;
-                    case SendDataFlag.AddressUnaddressed: frame = Frame(0xFD, command); break;
+                    case SendDataFlag.AddressBroadcast: frame = Frame(AddressByte(DaliAddressOption.Broadcast, address, 1), command); break;
+                    case SendDataFlag.AddressUnaddressed: frame = Frame(AddressByte(DaliAddressOption.Unaddressed, address, 1), command); break;
                     case SendDataFlag.AddressSpecial: frame = Frame(command, busData); break;
                     default: return (int)SendDataResult.SendError;
                 }
