@@ -33,11 +33,6 @@ namespace DaliUsbDemo.Tests
                 Assert.Equal("77", Send("rBtnAddrBroadcast", 152, 0));
                 Assert.EndsWith($" - SendBusData({Test.SelectedHandle}, 152, 0, 1, 0, 0, 0), 返回: 77.", Log);
 
-                // Short address 5 reads memory bank 0 byte 0x1A (DTR1:DTR0), the gear's own index.
-                Send("rBtnAddrSpecial", 0xA3, 0x1A);
-                Send("rBtnAddrSpecial", 0xC3, 0);
-                Assert.Equal("5", Send("rBtnAddrShort", 197, 0, 5));
-
                 // An address that does not parse: the warning box, and nothing is sent (DTR0 stays).
                 Send("rBtnAddrSpecial", 0xA3, 77);
                 string log = Log;

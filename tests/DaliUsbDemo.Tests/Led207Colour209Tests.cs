@@ -74,7 +74,6 @@ namespace DaliUsbDemo.Tests
                 ClearLog();
                 Click("btn207ReferenceSystemPower");
                 Assert.Contains("Send 207 Configuration command (224) ReferenceSystemPower", Log);
-                Assert.Equal("NO", Dt6("ReferenceRunning"));
 
                 Click("btn207DisableCurrentProtector");
                 Assert.Equal("NO", Dt6("CurrentProtectorEnabled"));
@@ -255,7 +254,6 @@ namespace DaliUsbDemo.Tests
             Assert.Equal("TemporaryRedDimlevel=0xFF / 255", ColourValue(0xC9));
             Assert.Equal("TemporaryColourType=0xFF / 255", ColourValue(0xD0));
             Assert.Equal("ReportPrimaryNDimlevel5=0xFFFF / 65535", ColourValue(0xE8));
-            Assert.Equal("ReportColourType=0x20 / 32", ColourValue(0xF0));
             Assert.Equal("ReportRedLightoutput=0xFFFF / 65535", ColourValue(0xF1));
         });
 

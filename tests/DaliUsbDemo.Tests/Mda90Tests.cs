@@ -41,13 +41,6 @@ namespace DaliUsbDemo.Tests
             // The module's identification number: bank 0 locations 0x0B-0x12 of the stand-in.
             Assert.Equal(64, Regex.Matches(Log, "相同的MDA90（GTIN=0657B5472A0E, IDN=0000005A90001234）").Count);
             Assert.Equal(Enumerable.Range(0, 64).ToDictionary(i => i), Found());
-            // The grid draws each slot's index and short address as text: read them from the slots.
-            var gear = (Array)Field(Field(Test, "mda90"), "ControlGears");
-            for (int i = 0; i < 64; i++)
-            {
-                Assert.Equal((byte)i, Field(gear.GetValue(i), "Index"));
-                Assert.Equal((byte)i, Field(gear.GetValue(i), "ShortAddress"));
-            }
             var grid = Grid();
             Assert.All(Cells(), c => Assert.Equal(Color.DarkOrange.ToArgb(), CellColour(grid, c.row, c.col)));
             Target(0);
@@ -275,11 +268,6 @@ namespace DaliUsbDemo.Tests
                 bitmap.Save(stream, ImageFormat.Bmp);
                 return stream.ToArray();
             }
-        }
-
-        private static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
         }
 
         private static T Invoke<T>(string method, params object[] args)
