@@ -497,6 +497,7 @@ namespace DaliUsbDemo.UserInterface
             }
             catch (Exception)
             {
+                AppendOperationLog(string.Format("Send 102 IAPC command ({0}) {1}  error. ", (int)cmd, cmd));
             }
             finally
             {

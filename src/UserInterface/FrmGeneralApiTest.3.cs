@@ -263,6 +263,7 @@ namespace DaliUsbDemo.UserInterface
             }
             catch (Exception ex)
             {
+                AppendOperationLog($"Send 102 Configuration command ({(int)cmd}) {cmd}  error. ");
             }
             finally
             {

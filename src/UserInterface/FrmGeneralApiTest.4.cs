@@ -159,7 +159,7 @@ namespace DaliUsbDemo.UserInterface
             // of them. A Tag that is not a ControlGearDT6Command makes this cast throw.
             ControlGearDT6Command cmd = (ControlGearDT6Command)thisBtn.Tag;
             // The button is disabled while sending and re-enabled in finally, so it comes back
-            // even when the send throws. A thrown exception is not logged here.
+            // even when the send throws. A thrown exception is logged as an error.
             thisBtn.Enabled = false;
             try
             {
@@ -170,7 +170,9 @@ namespace DaliUsbDemo.UserInterface
                 AppendOperationLog(string.Format("Send 207 Configuration command ({0}) {1}", (int)cmd, cmd));
             }
             catch (Exception exp)
-            { }
+            {
+                AppendOperationLog(string.Format("Send 207 Configuration command ({0}) {1}  error. ", (int)cmd, cmd));
+            }
             finally
             {
                 thisBtn.Enabled = true;
@@ -218,7 +220,7 @@ namespace DaliUsbDemo.UserInterface
             }
             catch (Exception exp)
             {
-                AppendOperationLog(string.Format("设定的数值不正确，请修改后重试!", exp.ToString()));
+                AppendOperationLog(string.Format("Send 207 Configuration command ({0}) {1} with DTR0 = {2}  error: {3}", (int)cmd, cmd, dtr0, exp.Message));
                 return;
             }
             finally

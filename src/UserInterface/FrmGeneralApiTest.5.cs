@@ -31,7 +31,10 @@ namespace DaliUsbDemo.UserInterface
             }
 
             mda90.ControlGearCount = 0;
-            updateMda90PixelDisplay(pictureBoxPixels.CreateGraphics());
+            using (var graphics = pictureBoxPixels.CreateGraphics())
+            {
+                updateMda90PixelDisplay(graphics);
+            }
             pictureBoxPixels.Invalidate();
             Application.DoEvents();
 
@@ -230,8 +233,6 @@ namespace DaliUsbDemo.UserInterface
                         // = 62 plus the start.
                         row1 = gridDim - row1 - 1;
                         col1 = gridDim - col1 - 1;
-                        // For start > 0 the highest pixels map past 63. The byte cast keeps the
-                        // value but does not bring it into the 0..63 short address range.
                         addressMap[i] = (byte)(row1 * gridDim + col1 + addrStartOfChange);
                         break;
                     // 左上角到右下角
@@ -245,9 +246,13 @@ namespace DaliUsbDemo.UserInterface
                         break;
                 }
             }
+            // The lamps found take consecutive addresses from the start in the pattern's order, so
+            // missing lamps leave no gaps that would push the last ones past 63.
+            var presentIndices = Enumerable.Range(0, 64).Where(x => mda90.ControlGears[x] != null && mda90.ControlGears[x].Present).OrderBy(x => addressMap[x]).ToList();
+            presentIndices.ForEach(x => addressMap[x] = (byte)(presentIndices.IndexOf(x) + addrStartOfChange));
             foreach (var mda90cg in mda90.ControlGears)
             {
-                if (mda90cg == null)
+                if (mda90cg == null || !mda90cg.Present)
                 {
                     continue;
                 }
@@ -263,12 +268,13 @@ namespace DaliUsbDemo.UserInterface
                 // If the target address is already held by another lamp of this module, that lamp
                 // is first moved to 255. This keeps two lamps from sharing an address while the
                 // move is made.
-                var cgi = mda90.ControlGears.FirstOrDefault(x => x != null && x.ShortAddress == targetAddr);
+                var cgi = mda90.ControlGears.FirstOrDefault(x => x != null && x.Present && x.ShortAddress == targetAddr);
                 if (cgi != null)
                 {
-                    // 255 as the new short address leaves that lamp without an address. That is
-                    // why the swap back below is sent with the Unaddressed option instead of
-                    // addressing it by 255.
+                    // 255 as the new short address leaves that lamp without an address. INITIALISE
+                    // by its short address first puts it alone in the initialisation state, so
+                    // the swap back below finds it by its random address.
+                    SelectedIf.Send102Initialise(DaliAddressOption.Ballast, targetAddr);
                     SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.StoreDtr0AsShortAddress, DaliAddressOption.Ballast, 255, targetAddr);
                     cgi.ShortAddress = 255;
                 }
@@ -279,9 +285,11 @@ namespace DaliUsbDemo.UserInterface
                 updateMda90PixelDisplayAddress(mda90cg.Index, mda90cg.ShortAddress);
                 if (cgi != null)
                 {
-                    // This sends to every unaddressed lamp on the bus. The swap is correct only if
-                    // the parked lamp is the only one without an address.
-                    SelectedIf.Send102ConfigurationWithDtr0Command(ControlGearCommand.StoreDtr0AsShortAddress, DaliAddressOption.Unaddressed, curAddr, 255);
+                    // Other lamps without an address are not in the initialisation state, so only
+                    // the parked lamp is found and programmed.
+                    Search102LowestRandomAddr(out _);
+                    SelectedIf.Send102ProgramShortAddress((curAddr << 1) + 1);
+                    SelectedIf.Send102Terminate();
                     cgi.ShortAddress = curAddr;
                     updateMda90PixelDisplayAddress(cgi.Index, cgi.ShortAddress);
                     AppendOperationLog($"交换(序号{mda90cg.Index}：地址 {curAddr})和(序号{cgi.Index}：地址{targetAddr})的灯珠。");
@@ -318,7 +326,7 @@ namespace DaliUsbDemo.UserInterface
             }
             var internalIndex = convertMda90RowColToControlGearIndex(row, col);
             Mda90ControlGear mda90cg = mda90.ControlGears[internalIndex];
-            if (mda90cg == null)
+            if (mda90cg == null || !mda90cg.Present)
             {
                 return;
             }
@@ -412,14 +420,14 @@ namespace DaliUsbDemo.UserInterface
                 // In index order the cycle length is the lamp count. Indices at or above that
                 // count are never lit, and missing indices below it give dark ticks.
                 cgCount = (byte)mda90.ControlGearCount;
-                mda90cgCurr = mda90.ControlGears.FirstOrDefault(x => x != null && x.Index == loopCnt);
+                mda90cgCurr = mda90.ControlGears.FirstOrDefault(x => x != null && x.Present && x.Index == loopCnt);
             }
             else if (rBtnMda90MarqueeOrderByShortAddress.Checked)
             {
                 // In address order the cycle length is the highest known short address plus one.
                 // Positions with no lamp leave a tick dark, so the chase pauses at gaps.
-                cgCount = (byte)((mda90.ControlGears.Where(x => (x != null))).Max(x => x.ShortAddress) + 1);
-                mda90cgCurr = mda90.ControlGears.FirstOrDefault(x => x != null && x.ShortAddress == loopCnt);
+                cgCount = (byte)((mda90.ControlGears.Where(x => (x != null && x.Present))).Max(x => x.ShortAddress) + 1);
+                mda90cgCurr = mda90.ControlGears.FirstOrDefault(x => x != null && x.Present && x.ShortAddress == loopCnt);
             }
 
             if (mda90cgCurr != null)

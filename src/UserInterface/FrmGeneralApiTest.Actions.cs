@@ -619,7 +619,8 @@ namespace DaliUsbDemo.UserInterface
         }
 
         /// <summary>
-        /// Gives short addresses 0, 1, 2 and so on to gear in ascending order of random address.
+        /// Gives the free short addresses 0, 1, 2 and so on, skipping those that gear already hold,
+        /// to gear in ascending order of random address.
         /// unaddressedOnly=false first clears every short address, so all gear get readdressed.
         /// finishedWithTerminate=false leaves the bus in the initialisation state for later
         /// commands.
@@ -649,6 +650,11 @@ namespace DaliUsbDemo.UserInterface
                 bool bFindLowestAddr = Search102LowestRandomAddr(out nSearchAddr, 0, 0xFFFFFF);
                 if (bFindLowestAddr)
                 {
+                    // A short address that a gear on the bus answers to is taken, so it is skipped.
+                    while (nNextShortAddr < 64 && SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent, DaliAddressOption.Ballast, out _, nNextShortAddr) != (int)SendDataResult.Timeout)
+                    {
+                        ++nNextShortAddr;
+                    }
                     // Only 64 short addresses (0 to 63) exist. Gear still found after that are
                     // logged and left without one.
                     if (nNextShortAddr < 64)

@@ -127,7 +127,10 @@ namespace DaliUsbDemo.UserInterface
 
                 AppendOperationLog($"Send 209 Control command ({(int)command209}) {(command209)}");
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                AppendOperationLog($"Send 209 Control command ({(int)command209}) {(command209)}  error. ");
+            }
             finally
             {
                 btn.Enabled = true;

@@ -502,7 +502,7 @@ namespace Meijay.DaliUsb
                 case 249: return 0x63; // colour type features: xy, Tc, no primaries, 3 RGBWAF channels
                 case 250: // QUERY COLOUR VALUE for the selector in DTR0
                     int selector = dtr0, value = ColourValue(selector);
-                    if (selector >= 0x09 && selector <= 0x0F || selector >= 0xC9 && selector <= 0xD0 || selector >= 0xE9 && selector <= 0xF0)
+                    if (selector >= 0x09 && selector <= 0x0F || selector == 0x52 || selector >= 0xC9 && selector <= 0xD0 || selector >= 0xE9 && selector <= 0xF0)
                     {
                         return value & 0xFF;
                     }

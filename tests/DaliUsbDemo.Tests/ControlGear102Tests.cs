@@ -234,6 +234,13 @@ namespace DaliUsbDemo.Tests
             Assert.Contains("Addressing finished with 64  devices.", Log);
             Click("btn102SearchAddressedDevices");
             Assert.Equal("64", Text("tb102NumberOfAddressedDevices"));
+            // A gear without a short address gets the lowest one that no gear holds, not 0 again.
+            Target(2, 20);
+            SetText("tb102SetShortAddress", "255");
+            Click("btn102SetShortAddress");
+            ClearLog();
+            Click("btn102AssignAddressesForUnaddressed");
+            Assert.Contains("assigned with short address=20.", Log);
 
             // Back to short address = index (bank 0 location 0x1A) the MDA90 tab's way, and
             // RESET for random addresses 0xFFFFFF again.

@@ -244,12 +244,14 @@ namespace DaliUsbDemo.Tests
         {
             Show("tp209Colour");
             NeutralColour();
-            // Each side of the three one-byte ranges (0x09-0x0F, 0xC9-0xD0, 0xE9-0xF0). Read with
+            // Each side of the three one-byte ranges (0x09-0x0F, 0xC9-0xD0, 0xE9-0xF0) and the
+            // one-byte number of primaries (0x52). Read with
             // the wrong length, MASK would show as 0xFF instead of 0xFFFF or as 0xFFnn.
             Assert.Equal("PrimaryNDimlevel5=0xFFFF / 65535", ColourValue(0x08));
             Assert.Equal("RedDimlevel=0xFF / 255", ColourValue(0x09));
             Assert.Equal("RGBWAFControl=0xFF / 255", ColourValue(0x0F));
             Assert.Equal("xCoordinatePrimaryN0=0xFFFF / 65535", ColourValue(0x40));
+            Assert.Equal("NumberOfPrimaries=0x00 / 0", ColourValue(0x52));
             Assert.Equal("TemporaryPrimaryNDimlevel5=0xFFFF / 65535", ColourValue(0xC8));
             Assert.Equal("TemporaryRedDimlevel=0xFF / 255", ColourValue(0xC9));
             Assert.Equal("TemporaryColourType=0xFF / 255", ColourValue(0xD0));

@@ -69,6 +69,36 @@ namespace DaliUsbDemo.Tests
                 var found = Found();
                 Assert.All(Cells(), c => Assert.Equal(address(c.row, c.col), found[Layout[c.row, c.col]]));
             }
+
+            // Gear 63 (the top left cell) loses its short address and a new discover misses it:
+            // the 63 others take 1-63 from start 1 in the pattern's order, its stale entry is
+            // neither re-addressed nor switched, and no swap reaches it.
+            Target(2, 63);
+            SetText("tb102SetShortAddress", "255");
+            Click("btn102SetShortAddress");
+            Discover();
+            try
+            {
+                Find<RadioButton>("rBtnMda90AddressingTopLeftToBottomRight").Checked = true;
+                SetText("textBox1", "1");
+                Click("btnMda90ReAddressing");
+                ClearLog();
+                PressCell(0, 0);
+                Assert.DoesNotContain("灯珠序号63", Log);
+                Discover();
+                var found = Found();
+                Assert.Equal(63, found.Count);
+                Assert.All(Cells().Skip(1), c => Assert.Equal(c.row * 8 + c.col, found[Layout[c.row, c.col]]));
+            }
+            finally
+            {
+                Find<RadioButton>("rBtnMda90AddressingPixelInternal").Checked = true;
+                SetText("textBox1", "0");
+                Click("btnMda90ReAddressing");
+                Target(1);
+                SetText("tb102SetShortAddress", "63");
+                Click("btn102SetShortAddress");
+            }
         });
 
         [Fact]

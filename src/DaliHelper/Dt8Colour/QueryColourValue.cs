@@ -6,7 +6,8 @@ namespace DaliUsbDemo.DaliHelper.Dt8Colour
     public static class QueryColourValueExtentsions
     {
         /// <summary>
-        /// Only the listed RGBWAF dim levels, the control values and the colour types are one byte.
+        /// Only the listed RGBWAF dim levels, the control values, the colour types and the number of
+        /// primaries are one byte.
         /// Every other value falls to the default and is treated as two bytes, including values
         /// that are not named in the enum.
         /// </summary>
@@ -21,6 +22,7 @@ namespace DaliUsbDemo.DaliHelper.Dt8Colour
                 case QueryColourValue.AmberDimlevel:
                 case QueryColourValue.FreecolourDimlevel:
                 case QueryColourValue.RGBWAFControl:
+                case QueryColourValue.NumberOfPrimaries:
                 case QueryColourValue.TemporaryRedDimlevel:
                 case QueryColourValue.TemporaryGreenDimlevel:
                 case QueryColourValue.TemporaryBlueDimlevel:
@@ -85,9 +87,6 @@ namespace DaliUsbDemo.DaliHelper.Dt8Colour
         xCoordinatePrimaryN5 = 0x4F,
         yCoordinatePrimaryN5 = 0x50,
         TYPrimaryN5 = 0x51,
-        /// <summary>
-        /// NumberOfPrimaries is not in the one-byte list, so GetByteLength reports it as two bytes.
-        /// </summary>
         NumberOfPrimaries = 0x52,
         ColourTemperatureTcCoolest = 0x80,
         ColourTemperatureTcPhysicalCoolest = 0x81,
