@@ -249,7 +249,10 @@ namespace DaliUsbDemo.UserInterface
             // The lamps found take consecutive addresses from the start in the pattern's order, so
             // missing lamps leave no gaps that would push the last ones past 63.
             var presentIndices = Enumerable.Range(0, 64).Where(x => mda90.ControlGears[x] != null && mda90.ControlGears[x].Present).OrderBy(x => addressMap[x]).ToList();
-            presentIndices.ForEach(x => addressMap[x] = (byte)(presentIndices.IndexOf(x) + addrStartOfChange));
+            for (int rank = 0; rank < presentIndices.Count; ++rank)
+            {
+                addressMap[presentIndices[rank]] = (byte)(rank + addrStartOfChange);
+            }
             foreach (var mda90cg in mda90.ControlGears)
             {
                 if (mda90cg == null || !mda90cg.Present)
