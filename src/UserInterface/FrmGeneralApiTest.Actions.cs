@@ -406,9 +406,10 @@ namespace DaliUsbDemo.UserInterface
                     selected102TargetAddressValue);
                 AppendOperationLog(
                     $"Send 102 Command ({(int)ControlGearCommand.ReadMemoryLocation}){ControlGearCommand.ReadMemoryLocation} with DTR1={bank}, DTR0={address}.");
-                // Codes -4 and -5 are reported as a disconnected adapter or a fault in bus power.
+                // A disconnected adapter or an interface failure is reported as a lost adapter or a
+                // fault in bus power.
                 // In that case the readout box is left unchanged.
-                if (res == -4 || res == -5)
+                if (res == (int)SendDataResult.DaliUsbNotConnected || res == (int)SendDataResult.DaliInterfaceFailure)
                 {
                     AppendOperationLog("DALI USB已断开或者DALI总线供电异常！");
                 }
@@ -536,7 +537,7 @@ namespace DaliUsbDemo.UserInterface
                     selected102TargetAddressValue);
                 AppendOperationLog(
                     $"Send 102 Command ({(int)ControlGearCommand.ReadMemoryLocation}){ControlGearCommand.ReadMemoryLocation} with DTR1={bank}, DTR0={address}.");
-                if (res == -4 || res == -5)
+                if (res == (int)SendDataResult.DaliUsbNotConnected || res == (int)SendDataResult.DaliInterfaceFailure)
                 {
                     AppendOperationLog("DALI USB已断开或者DALI总线供电异常！");
                 }

@@ -10,7 +10,7 @@ namespace DaliUsbDemo.UserInterface
     {
         private void btnMda90Discover_Click(object sender, EventArgs e)
         {
-            var t = new bool[64];
+            var occupied = new bool[64];
             int i = 0;
             int iOccupied = 0;
             int iDupl = 0;
@@ -18,8 +18,8 @@ namespace DaliUsbDemo.UserInterface
             btnMda90Discover.Enabled = false;
             btnMda90ReAddressing.Enabled = false;
             btnMda90MarqueeTest.Enabled = false;
-            int a;
-            int sa;
+            int answer;
+            int data;
             foreach (var module in mda90.ControlGears)
             {
                 if (module != null)
@@ -40,24 +40,24 @@ namespace DaliUsbDemo.UserInterface
 
             AppendOperationLog($"尝试扫描总线上的设备...");
             // This first query goes to the address chosen in the form. The full 0..63 sweep runs
-            // only if it gets an answer or -3. Otherwise t stays all false and the identification
-            // pass below sends nothing.
-            a = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent, selected102TargetAddressMode, out sa, selected102TargetAddressValue);
-            if (a >= 0 || a == -3)
+            // only if it gets an answer or a collision. Otherwise occupied stays all false and the
+            // identification pass below sends nothing.
+            answer = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent, selected102TargetAddressMode, out data, selected102TargetAddressValue);
+            if (answer >= 0 || answer == (int)SendDataResult.Collision)
             {
                 
                 do
                 {
                     // Every short address 0..63 is polled. A reply of 255 is the normal "yes". Any
-                    // other value, or -3, is taken as several lamps answering at once on that
-                    // address and is counted as a suspected duplicate.
-                    a = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent, DaliAddressOption.Ballast, out sa, i);
-                    if (a >= 0 || a == -3)
+                    // other value, or a collision, is taken as several lamps answering at once on
+                    // that address and is counted as a suspected duplicate.
+                    answer = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent, DaliAddressOption.Ballast, out data, i);
+                    if (answer >= 0 || answer == (int)SendDataResult.Collision)
                     {
                         ++iOccupied;
-                        t[i] = true;
+                        occupied[i] = true;
                         AppendOperationLog($"发现地址{i}存在设备.");
-                        if (a != 255 || a == -3)
+                        if (answer != 255 || answer == (int)SendDataResult.Collision)
                         {
                             ++iDupl;
                             AppendOperationLog($"可疑重复地址{i}!");
@@ -79,7 +79,7 @@ namespace DaliUsbDemo.UserInterface
             AppendOperationLog($"尝试进一步识别总线上的设备...");
             do
             {
-                if (t[i] == true)
+                if (occupied[i] == true)
                 {
                     SelectedIf.Send102Dtr1(0);
                     SelectedIf.Send102Dtr0(3);
@@ -89,10 +89,10 @@ namespace DaliUsbDemo.UserInterface
                         // DTR1 selects bank 0 and DTR0 starts at 3, so six reads fill GTIN[0..5]
                         // in order. A failed read leaves that byte as it was from the previous
                         // lamp.
-                        a = SelectedIf.Send102ReadMemoryLocation(DaliAddressOption.Ballast, ref sa, i);
-                        if (a >= 0)
+                        answer = SelectedIf.Send102ReadMemoryLocation(DaliAddressOption.Ballast, ref data, i);
+                        if (answer >= 0)
                         {
-                            GTIN[j] = (byte)a;
+                            GTIN[j] = (byte)answer;
                         }
                     }
                     while (++j < 6);
@@ -102,13 +102,13 @@ namespace DaliUsbDemo.UserInterface
                         j = 0;
                         do
                         {
-                            a = SelectedIf.Send102ReadMemoryLocation(DaliAddressOption.Ballast, ref sa, i);
-                            if (a >= 0)
+                            answer = SelectedIf.Send102ReadMemoryLocation(DaliAddressOption.Ballast, ref data, i);
+                            if (answer >= 0)
                             {
                                 // Each memory read here returns the byte at the location held in
                                 // DTR0, so consecutive reads fill IDN[0..7] from location 0x0B onward
                                 // without DTR0 being set again between them.
-                                IDN[j] = (byte)a;
+                                IDN[j] = (byte)answer;
                             }
                         }
                         while (++j < 8);
@@ -127,34 +127,34 @@ namespace DaliUsbDemo.UserInterface
                             // Location 26 holds this lamp's index inside the module. That index,
                             // not the short address, picks its slot in ControlGears and its pixel.
                             SelectedIf.Send102Dtr0(26);
-                            a = SelectedIf.Send102ReadMemoryLocation(DaliAddressOption.Ballast, ref sa, i);
-                            if (a >= 0)
+                            answer = SelectedIf.Send102ReadMemoryLocation(DaliAddressOption.Ballast, ref data, i);
+                            if (answer >= 0)
                             {
-                                byte j1 = (byte)a;
-                                indices[i] = j1;
+                                byte index = (byte)answer;
+                                indices[i] = index;
                                 var cg = new Mda90ControlGear();
                                 cg.ShortAddress = (byte)i;
-                                cg.Index = j1;
+                                cg.Index = index;
                                 cg.Present = true;
                                 cg.Attributes = new ControlGearAttributes();
-                                a = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryActualLevel, DaliAddressOption.Ballast, out sa, i);
-                                if (a < 0)
+                                answer = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryActualLevel, DaliAddressOption.Ballast, out data, i);
+                                if (answer < 0)
                                 {
-                                    cg.Attributes.ActiveLevel = (byte)255;
+                                    cg.Attributes.ActiveLevel = 255;
                                 }
                                 else
                                 {
-                                    cg.Attributes.ActiveLevel = (byte)a;
+                                    cg.Attributes.ActiveLevel = (byte)answer;
 
                                 }
                                 // The index comes straight from the lamp, so two lamps reporting
                                 // the same index overwrite one slot while ControlGearCount still
                                 // rises twice. An index of 64 or more falls outside the 64-slot
                                 // array.
-                                mda90.ControlGears[j1] = cg;
+                                mda90.ControlGears[index] = cg;
                                 mda90.ControlGearCount++;
 
-                                updateMda90PixelDisplayAddress(j1, (byte)i);
+                                updateMda90PixelDisplayAddress(index, (byte)i);
                                 pictureBoxPixels.Invalidate();
                                 Application.DoEvents();
                             }
@@ -344,7 +344,7 @@ namespace DaliUsbDemo.UserInterface
             else
             {
                 SelectedIf.Send102IapcCommand(ControlGearCommand.Off, DaliAddressOption.Ballast, mda90cg.ShortAddress);
-                mda90cg.Attributes.ActiveLevel = (byte)0;
+                mda90cg.Attributes.ActiveLevel = 0;
                 AppendOperationLog($"MDA90 灯珠序号{mda90cg.Index}: 地址={mda90cg.ShortAddress} 关闭!");
             }
             updateMda90PixelDisplayAddress(mda90cg.Index, mda90cg.ShortAddress);
