@@ -118,11 +118,11 @@ namespace DaliUsbDemo.UserInterface
                     int fadeTime = data >> 4;
                     int fadeRate = data & 0x0F;
                     this.tb102QueryFadeTime.Focus();
-                    this.tb102QueryFadeTime.Text = (int)result < 0 || fadeTime < 0 || fadeTime > 0x0F
+                    this.tb102QueryFadeTime.Text = result < 0 || fadeTime < 0 || fadeTime > 0x0F
                         ? "Error"
                         : this.cmb102SetFadeTime.Items[fadeTime].ToString();
                     this.tb102QueryFadeRate.Focus();
-                    this.tb102QueryFadeRate.Text = (int)result < 0 || fadeRate < 0x01 || fadeTime > 0x0F
+                    this.tb102QueryFadeRate.Text = result < 0 || fadeRate < 0x01 || fadeTime > 0x0F
                         ? "Error"
                         : this.cmb102SetFadeRate.Items[fadeRate - 1].ToString();
                     break;
@@ -132,11 +132,11 @@ namespace DaliUsbDemo.UserInterface
                     var extFadeTimeBase = data & 0x0F;
                     var extFadeTimeMultiplier = data >> 4;
                     this.tb102QueryExtendedFadeTimeBase.Focus();
-                    this.tb102QueryExtendedFadeTimeBase.Text = (int)result < 0 || extFadeTimeBase < 0 || extFadeTimeBase > 0x0F
+                    this.tb102QueryExtendedFadeTimeBase.Text = result < 0 || extFadeTimeBase < 0 || extFadeTimeBase > 0x0F
                         ? "Invalid"
                         : this.cmb102SetExtendedFadeTimeBase.Items[extFadeTimeBase].ToString();
                     this.tb102QueryExtendedFadeTimeMultiplier.Focus();
-                    this.tb102QueryExtendedFadeTimeMultiplier.Text = (int)result < 0 || extFadeTimeMultiplier < 0 || extFadeTimeMultiplier > 0x04
+                    this.tb102QueryExtendedFadeTimeMultiplier.Text = result < 0 || extFadeTimeMultiplier < 0 || extFadeTimeMultiplier > 0x04
                         ? "Invalid"
                         : this.cmb102SetExtendedFadeTimeMultiplier.Items[extFadeTimeMultiplier].ToString();
                     this.tb102QueryExtendedFadeTime.Focus();
@@ -576,22 +576,22 @@ namespace DaliUsbDemo.UserInterface
             int i = 0;
             int n = 0;
             int sus = 0;
-            var resCompare = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent, selected102TargetAddressMode,
-                out int nDataHByte, selected102TargetAddressValue);
-            if (resCompare >= 0 || resCompare == (int)SendDataResult.Collision)
+            var resQuery = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent, selected102TargetAddressMode,
+                out int nData, selected102TargetAddressValue);
+            if (resQuery >= 0 || resQuery == (int)SendDataResult.Collision)
             //广播判断确定是否通信正常！
             {
                 do
                 {
-                    resCompare = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent,
-                        DaliAddressOption.Ballast, out nDataHByte, i);
+                    resQuery = SelectedIf.Send102QueryCommand(ControlGearCommand.QueryControlGearPresent,
+                        DaliAddressOption.Ballast, out nData, i);
                     // A collision on one short address still means gear are present there, so it
                     // counts as found.
-                    if ((resCompare >= 0) || (resCompare == (int)SendDataResult.Collision))
+                    if ((resQuery >= 0) || (resQuery == (int)SendDataResult.Collision))
                     {
                         n += 1;
                         AppendOperationLog($"发现地址{i}存在设备.");
-                        if ((resCompare != 0xFF) || (resCompare == (int)SendDataResult.Collision))
+                        if ((resQuery != 0xFF) || (resQuery == (int)SendDataResult.Collision))
                         {
                             sus += 1;
                             AppendOperationLog($"可疑重复地址{i}!");

@@ -123,7 +123,7 @@ namespace DaliUsbDemo.UserInterface
 
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlCommand(ControlGearDeviceType.ColourControl, command209, selected102TargetAddressMode, selected102TargetAddressValue);
+                SelectedIf.Send102ApplicationExtendedControlCommand(ControlGearDeviceType.ColourControl, command209, selected102TargetAddressMode, selected102TargetAddressValue);
 
                 AppendOperationLog($"Send 209 Control command ({(int)command209}) {(command209)}");
             }
@@ -253,7 +253,7 @@ namespace DaliUsbDemo.UserInterface
         {
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
+                SelectedIf.Send102ApplicationExtendedControlWithDtr0Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
                 AppendOperationLog($"Send 209 Control command ({(int)cmd}) {cmd} with DTR0 = {dtr0}");
             }
             catch (Exception)
@@ -265,7 +265,7 @@ namespace DaliUsbDemo.UserInterface
         {
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, dtr1, selected102TargetAddressValue);
+                SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, dtr1, selected102TargetAddressValue);
                 AppendOperationLog($"Send 209 Control command ({(int)cmd}) {cmd} with DTR0 = {dtr0}, DTR1 = {dtr1}");
             }
             catch (Exception)
@@ -278,7 +278,7 @@ namespace DaliUsbDemo.UserInterface
         {
             try
             {
-                int sendCommandResult = SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Dtr2Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, dtr1, dtr2, selected102TargetAddressValue);
+                SelectedIf.Send102ApplicationExtendedControlWithDtr0Dtr1Dtr2Command(ControlGearDeviceType.ColourControl, cmd, selected102TargetAddressMode, dtr0, dtr1, dtr2, selected102TargetAddressValue);
                 AppendOperationLog($"Send 209 Control command ({(int)cmd}) {cmd} with DTR0 = {dtr0}, DTR1 = {dtr1}, DTR2 = {dtr2}");
             }
             catch (Exception)

@@ -196,7 +196,7 @@ namespace DaliUsbDemo.UserInterface
             btn102.Enabled = false;
             try
             {
-                int result = SelectedIf.Send102DapcCommand(dapcValue, selected102TargetAddressMode, selected102TargetAddressValue);
+                SelectedIf.Send102DapcCommand(dapcValue, selected102TargetAddressMode, selected102TargetAddressValue);
                 AppendOperationLog($"Send 102 DAPC({dapcValue}) command.");
             }
             catch (Exception ex)
@@ -227,7 +227,7 @@ namespace DaliUsbDemo.UserInterface
             tBoxDapcLevel.Text = dapcValue.ToString();
             try
             {
-                var result = SelectedIf.Send102DapcCommand(dapcValue, selected102TargetAddressMode, selected102TargetAddressValue);
+                SelectedIf.Send102DapcCommand(dapcValue, selected102TargetAddressMode, selected102TargetAddressValue);
                 AppendOperationLog($"Send 102 DAPC({dapcValue}) command.");
             }
             catch (Exception ex)
@@ -258,7 +258,7 @@ namespace DaliUsbDemo.UserInterface
             btn102.Enabled = false;
             try
             {
-                int returnData1 = SelectedIf.Send102ConfigurationCommand(cmd, selected102TargetAddressMode, selected102TargetAddressValue);
+                SelectedIf.Send102ConfigurationCommand(cmd, selected102TargetAddressMode, selected102TargetAddressValue);
                 AppendOperationLog($"Send 102 Configuration command ({(int)cmd}) {cmd}");
             }
             catch (Exception ex)
@@ -359,7 +359,7 @@ namespace DaliUsbDemo.UserInterface
             btn102Data.Enabled = false;
             try
             {
-                int returnData1 = SelectedIf.Send102ConfigurationWithDtr0Command(cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
+                SelectedIf.Send102ConfigurationWithDtr0Command(cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
                 AppendOperationLog($"Send 102 Configuration command ({(int)cmd}) {cmd}  with DTR0 = {dtr0} ");
             }
             catch (Exception ex)

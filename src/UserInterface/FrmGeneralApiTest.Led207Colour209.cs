@@ -166,7 +166,7 @@ namespace DaliUsbDemo.UserInterface
                 // Configuration commands are not checked for a lost link or interface failure the
                 // way queries are, and the log line is written only when the send returns without
                 // throwing.
-                int sendResult = SelectedIf.Send102ApplicationExtendedConfigurationCommand(ControlGearDeviceType.LED, cmd, selected102TargetAddressMode, selected102TargetAddressValue);
+                SelectedIf.Send102ApplicationExtendedConfigurationCommand(ControlGearDeviceType.LED, cmd, selected102TargetAddressMode, selected102TargetAddressValue);
                 AppendOperationLog(string.Format("Send 207 Configuration command ({0}) {1}", (int)cmd, cmd));
             }
             catch (Exception exp)
@@ -192,7 +192,7 @@ namespace DaliUsbDemo.UserInterface
                     case ControlGearDT6Command.SelectDimmingCurve:     // 0xE3 + DTR0 0:Logarithmic 1:Linear
                         // A single DTR0 handler serves both dimming-curve buttons. The logarithmic
                         // button sends 0 and any other sender sends 1.
-                        dtr0 = sender == btn207SelectLogarithmicDimmingCurve ? 0 : 1;   // Ternary Operator
+                        dtr0 = sender == btn207SelectLogarithmicDimmingCurve ? 0 : 1;
                         break;
                     case ControlGearDT6Command.StoreDtr0AsFastFadeTime:     // 0xE4 + DTR0  0x00-0x0F
                         // The combo index is sent directly as DTR0, so the list order must match
@@ -215,7 +215,7 @@ namespace DaliUsbDemo.UserInterface
             thisBtn.Enabled = false;
             try
             {
-                int sendResult = SelectedIf.Send102ApplicationExtendedConfigurationWithDtr0Command(ControlGearDeviceType.LED, cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
+                SelectedIf.Send102ApplicationExtendedConfigurationWithDtr0Command(ControlGearDeviceType.LED, cmd, selected102TargetAddressMode, dtr0, selected102TargetAddressValue);
                 AppendOperationLog(string.Format("Send 207 Configuration command ({0}) {1} with DTR0 = {2} ", (int)cmd, cmd, dtr0));
             }
             catch (Exception exp)
@@ -366,7 +366,7 @@ namespace DaliUsbDemo.UserInterface
                 // The byte length of the selected colour value decides how the answer is read. A
                 // value of length 1 needs only the plain query. Longer values go through the DTR0
                 // variant, which takes result by ref rather than out.
-                int length = ((int)DaliHelper.Dt8Colour.QueryColourValueExtentsions.GetByteLength((DaliHelper.Dt8Colour.QueryColourValue)queryColourValueId));
+                int length = DaliHelper.Dt8Colour.QueryColourValueExtentsions.GetByteLength((DaliHelper.Dt8Colour.QueryColourValue)queryColourValueId);
                 if (length == 1)
                     sendResult = SelectedIf.Send102ApplicationExtendedQueryCommand(ControlGearDeviceType.ColourControl, ControlGearDT8Command.QueryColourValue, selected102TargetAddressMode, out result, selected102TargetAddressValue, 1);
                 else
@@ -396,7 +396,7 @@ namespace DaliUsbDemo.UserInterface
                 // the text instead of writing it to the form. The sentinel "Error" is returned
                 // both on a bus or adapter failure and on an exception.
                 sendResult = SelectedIf.Send102Dtr0((int)colourValue);
-                int length = ((int)DaliHelper.Dt8Colour.QueryColourValueExtentsions.GetByteLength(colourValue));
+                int length = DaliHelper.Dt8Colour.QueryColourValueExtentsions.GetByteLength(colourValue);
                 if (length == 1)
                     sendResult = SelectedIf.Send102ApplicationExtendedQueryCommand(ControlGearDeviceType.ColourControl, ControlGearDT8Command.QueryColourValue, selected102TargetAddressMode, out result, selected102TargetAddressValue, 1);
                 else
