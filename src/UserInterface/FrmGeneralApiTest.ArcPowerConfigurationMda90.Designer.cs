@@ -926,7 +926,7 @@ namespace DaliUsbDemo.UserInterface
             // groupBox8
             //
             this.groupBox8.Controls.Add(this.label3);
-            this.groupBox8.Controls.Add(this.textBox1);
+            this.groupBox8.Controls.Add(this.tbMda90StartAddress);
             this.groupBox8.Controls.Add(this.btnMda90ReAddressing);
             this.groupBox8.Controls.Add(this.groupBox4);
             this.groupBox8.Location = new System.Drawing.Point(542, 160);
@@ -945,13 +945,13 @@ namespace DaliUsbDemo.UserInterface
             this.label3.TabIndex = 10;
             this.label3.Text = "起始地址";
             //
-            // textBox1
+            // tbMda90StartAddress
             //
-            this.textBox1.Location = new System.Drawing.Point(415, 48);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(60, 22);
-            this.textBox1.TabIndex = 9;
-            this.textBox1.Text = "0";
+            this.tbMda90StartAddress.Location = new System.Drawing.Point(415, 48);
+            this.tbMda90StartAddress.Name = "tbMda90StartAddress";
+            this.tbMda90StartAddress.Size = new System.Drawing.Size(60, 22);
+            this.tbMda90StartAddress.TabIndex = 9;
+            this.tbMda90StartAddress.Text = "0";
             //
             // btnMda90ReAddressing
             //

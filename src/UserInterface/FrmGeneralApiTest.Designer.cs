@@ -369,7 +369,7 @@ namespace DaliUsbDemo.UserInterface
             btnMda90MarqueeTest = new Button();
             groupBox8 = new GroupBox();
             label3 = new Label();
-            textBox1 = new TextBox();
+            tbMda90StartAddress = new TextBox();
             btnMda90ReAddressing = new Button();
             groupBox4 = new GroupBox();
             rBtnMda90AddressingTopLeftToBottomRight = new RadioButton();

@@ -208,7 +208,7 @@ namespace DaliUsbDemo.UserInterface
                 addressingPatternOption = 2;
             }
 
-            if (uint.TryParse(textBox1.Text, out uint ofs))
+            if (uint.TryParse(tbMda90StartAddress.Text, out uint ofs))
             {
                 addrStartOfChange = (byte)ofs;
                 // The highest start is clamped so that start + count stays within 64. With 60
@@ -217,7 +217,7 @@ namespace DaliUsbDemo.UserInterface
                 if (addrStartOfChange > 64 - mda90.ControlGearCount)
                 {
                     addrStartOfChange = (byte)(64 - mda90.ControlGearCount);
-                    textBox1.Text = addrStartOfChange.ToString();
+                    tbMda90StartAddress.Text = addrStartOfChange.ToString();
                 }
             }
             byte[] addressMap = new byte[64];

@@ -381,7 +381,7 @@ namespace DaliUsbDemo.UserInterface
         private RadioButton rBtnMda90AddressingBottomRightToTopLeft;
         private GroupBox groupBox8;
         private Label label3;
-        private TextBox textBox1;
+        private TextBox tbMda90StartAddress;
         private CheckBox checkMda90DisplayIndex;
         private Button btnMda90MarqueeTest;
         private CheckBox checkMda90DisplayLevel;

@@ -246,7 +246,7 @@ namespace DaliUsbDemo.Tests
             // RESET for random addresses 0xFFFFFF again.
             ShowPage("tabPageMda90");
             Find<RadioButton>("rBtnMda90AddressingPixelInternal").Checked = true;
-            SetText("textBox1", "0");
+            SetText("tbMda90StartAddress", "0");
             Click("btnMda90Discover");
             Click("btnMda90ReAddressing");
             Target(0);

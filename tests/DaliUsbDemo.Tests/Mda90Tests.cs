@@ -61,10 +61,10 @@ namespace DaliUsbDemo.Tests
             foreach (var (radio, address) in patterns)
             {
                 Find<RadioButton>(radio).Checked = true;
-                SetText("textBox1", "5");
+                SetText("tbMda90StartAddress", "5");
                 Click("btnMda90ReAddressing");
                 // 64 gear leave no room above 0: the start is corrected to 0.
-                Assert.Equal("0", Text("textBox1"));
+                Assert.Equal("0", Text("tbMda90StartAddress"));
                 Discover();
                 var found = Found();
                 Assert.All(Cells(), c => Assert.Equal(address(c.row, c.col), found[Layout[c.row, c.col]]));
@@ -80,7 +80,7 @@ namespace DaliUsbDemo.Tests
             try
             {
                 Find<RadioButton>("rBtnMda90AddressingTopLeftToBottomRight").Checked = true;
-                SetText("textBox1", "1");
+                SetText("tbMda90StartAddress", "1");
                 Click("btnMda90ReAddressing");
                 ClearLog();
                 PressCell(0, 0);
@@ -93,7 +93,7 @@ namespace DaliUsbDemo.Tests
             finally
             {
                 Find<RadioButton>("rBtnMda90AddressingPixelInternal").Checked = true;
-                SetText("textBox1", "0");
+                SetText("tbMda90StartAddress", "0");
                 Click("btnMda90ReAddressing");
                 Target(1);
                 SetText("tb102SetShortAddress", "63");
